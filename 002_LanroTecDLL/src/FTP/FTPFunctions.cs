@@ -131,7 +131,7 @@ namespace LanroTecDLL.FTP {
             try {
                 //check that the file exists
                 FTPFunctions ftpf = new FTPFunctions(ftpServerIP, ftpUserID, ftpPassword);
-                if (ftpf.FtpFileExist(uriPath, filePath)) {
+                if (ftpf.FtpFileExist(uriPath, new FileInfo(filePath).Name)) {
                     //create source file
                     FileInfo fileInf = new FileInfo(filePath);
 

@@ -64,7 +64,7 @@ namespace LanroTecDLL.Persistence {
             SmtpClient client = new SmtpClient(Server, Port);
             client.Credentials = Credentials;
             var mail = new MailMessage(SenderAddres, RecipientAddress, "EDI message " + message.MessageId, "");
-            string baseDir = System.IO.Path.GetFullPath(@"c:\temp\");
+            string baseDir = System.IO.Path.GetFullPath(@"c:\temp\".Replace('\\', System.IO.Path.DirectorySeparatorChar));
             string file = System.IO.Path.GetFullPath(System.IO.Path.Combine(baseDir, message.MessageId ?? string.Empty));
             if (file.Length <= baseDir.Length || !file.StartsWith(baseDir, System.StringComparison.OrdinalIgnoreCase)) {
                 throw new System.ArgumentException("Invalid message id: " + message.MessageId);
