@@ -72,11 +72,14 @@ namespace LanroTecTests
             Get<CheckBox>(form, "cbConnection").Checked = true;
             Get<CheckBox>(form, "cbSummary").Checked = false;
             Get<TextBox>(form, "tbUsername").Text = "klant";
+            Get<FolderBrowserDialog>(form, "folderBrowserDialog").SelectedPath = Path.GetTempPath();
+            Click(form, "btnContentMap");
+            Assert.That(Get<TextBox>(form, "tbDefaultMessageRoot").Text, Is.EqualTo(Path.GetTempPath()));
             Click(form, "btnSave");
 
             Assert.That(form.IsDisposed, Is.True);
             XMLCBTCONFIG config = new XMLFunctions().ReadXMLConfig(StartupFile("Config.xml"));
-            Assert.That(config.ConnectionType && !config.NoClose && config.CombatUsername == "klant");
+            Assert.That(config.ConnectionType && !config.NoClose && config.CombatUsername == "klant" && config.DefaultMessageRoot == Path.GetTempPath());
         }
 
         [Test]
@@ -141,13 +144,26 @@ namespace LanroTecTests
         }
 
         [Test]
-        public void InstallerenWithoutTheUpdaterReportsIt()
+        public void InstallerenStartsTheUpdaterOrReportsItMissing()
         {
             using (LanroTec form = Open())
             {
                 Click(form, "bnUpdate");
                 Assert.That(MessageBoxTexts, Is.EqualTo(new[] { "[00024] LanroTec_Updater kan niet opgestart worden!" }));
                 Assert.That(form.Visible, Is.True);
+            }
+
+            // any program will do as the updater: the test runner itself
+            File.Copy(StartupFile("nunit-console.exe"), StartupFile("LanroTec_Updater.exe"), true);
+            try
+            {
+                LanroTec form = Open();
+                Click(form, "bnUpdate");
+                Assert.That(form.IsDisposed && MessageBoxTexts.Count == 1);
+            }
+            finally
+            {
+                File.Delete(StartupFile("LanroTec_Updater.exe"));
             }
         }
     }

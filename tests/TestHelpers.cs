@@ -13,7 +13,7 @@ namespace LanroTecTests
     /// <summary>
     /// Base of the tests that run in the program's folder (Application.StartupPath, the folder of the
     /// test runner): removes Config.xml, Log.xml, Endpoint.xml and Inbox before each test, and answers
-    /// every message box with OK (or another answer) and keeps its text, so that no test waits on one.
+    /// every message box and common dialog with OK and keeps its text, so that no test waits on one.
     /// </summary>
     public abstract class ProgramFolderTest
     {
@@ -21,7 +21,6 @@ namespace LanroTecTests
         protected const string Password = "geheim";
 
         protected readonly List<string> MessageBoxTexts = new List<string>();
-        protected DialogResult MessageBoxAnswer;
         private System.Windows.Forms.Timer watcher;
 
         protected static string StartupFile(string name)
@@ -47,7 +46,6 @@ namespace LanroTecTests
             }
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             MessageBoxTexts.Clear();
-            MessageBoxAnswer = DialogResult.OK;
             watcher = new System.Windows.Forms.Timer();
             watcher.Interval = 50;
             watcher.Tick += AnswerMessageBoxes;
@@ -65,15 +63,16 @@ namespace LanroTecTests
             List<Form> boxes = new List<Form>();
             foreach (Form form in Application.OpenForms)
             {
-                if (form.GetType().Name == "MessageBoxForm")
+                if (form.GetType().Name == "MessageBoxForm" || form.GetType().Name == "DialogForm")
                 {
                     boxes.Add(form);
                 }
             }
             foreach (Form box in boxes)
             {
-                MessageBoxTexts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                box.DialogResult = MessageBoxAnswer;
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                MessageBoxTexts.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                box.DialogResult = DialogResult.OK;
             }
         }
 
