@@ -76,8 +76,8 @@ namespace LanroTecTests
         [Test]
         public void AMessagePutIsListedAndFetchedForItsRelationOnly()
         {
-            string relation = new Random().Next(100000, 999999).ToString();
-            string url = Environment.GetEnvironmentVariable("http_proxy").TrimEnd('/') + "/";
+            string relation = ProgramFolderTest.NewRelation();
+            string url = ProgramFolderTest.StandInUrl;
             EDISender sender = new EDISender(new NetworkCredential("", ""), url);
             sender.ClientCredentials = new EDICredentials("edi", "geheim");
             TypeRelationId to = new TypeRelationId();

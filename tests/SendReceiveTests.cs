@@ -64,9 +64,7 @@ namespace LanroTecTests
         {
             WriteConfig("1");
             string job = WriteJob("<NoMessageReport>1</NoMessageReport>");
-            System.Net.IWebProxy proxy = System.Net.WebRequest.DefaultWebProxy;
-            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:1");
-            try
+            WithUnreachablePortal(delegate
             {
                 using (LanroTec_SendReceive form = new LanroTec_SendReceive(job))
                 {
@@ -77,11 +75,7 @@ namespace LanroTecTests
                     Assert.That(retry.Enabled && retry.Interval == 60000 && !form.IsDisposed);
                     Assert.That(MessageBoxTexts, Is.Empty);
                 }
-            }
-            finally
-            {
-                System.Net.WebRequest.DefaultWebProxy = proxy;
-            }
+            });
         }
 
         [Test]

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
 using System.Windows.Forms;
 using EDIClient;
 using LanroTecDLL.EDI;
@@ -48,16 +47,7 @@ namespace LanroTecTests
                 Click(form, "btnControleerLicentie");
                 Assert.That(MessageBoxTexts, Is.EqualTo(new[] { "[00004] Licentie is ongeldig of geblokkeerd!" }));
 
-                IWebProxy proxy = WebRequest.DefaultWebProxy;
-                try
-                {
-                    WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
-                    Click(form, "btnControleerLicentie");
-                }
-                finally
-                {
-                    WebRequest.DefaultWebProxy = proxy;
-                }
+                WithUnreachablePortal(() => Click(form, "btnControleerLicentie"));
                 Assert.That(MessageBoxTexts[1], Is.EqualTo("[00018] Licentie kan niet gecontroleerd worden!"));
             }
         }

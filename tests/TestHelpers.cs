@@ -28,7 +28,7 @@ namespace LanroTecTests
             return Application.StartupPath + "\\" + name;
         }
 
-        protected static string StandInUrl
+        internal static string StandInUrl
         {
             get { return Environment.GetEnvironmentVariable("http_proxy").TrimEnd('/') + "/"; }
         }
@@ -131,9 +131,24 @@ namespace LanroTecTests
             return path;
         }
 
-        protected static string NewRelation()
+        internal static string NewRelation()
         {
             return new Random().Next(100000, 999999).ToString();
+        }
+
+        /// <summary>Runs <paramref name="action"/> with the licence portal unreachable (a closed proxy port).</summary>
+        protected static void WithUnreachablePortal(Action action)
+        {
+            System.Net.IWebProxy proxy = System.Net.WebRequest.DefaultWebProxy;
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:1");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Net.WebRequest.DefaultWebProxy = proxy;
+            }
         }
     }
 }
