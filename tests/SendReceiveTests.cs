@@ -42,21 +42,36 @@ namespace LanroTecTests
             return File.ReadAllText(StartupFile("Log.xml"));
         }
 
+        /// <summary>Runs the window as Program.Main does; fails if Application.Run has not ended within 20 seconds.</summary>
+        private static void RunAsProgramMainDoes(Form form)
+        {
+            bool hung = false;
+            ApplicationContext context = new ApplicationContext(form);
+            using (Timer guard = new Timer())
+            {
+                guard.Interval = 20000;
+                guard.Tick += delegate { hung = true; guard.Stop(); context.MainForm = null; Application.ExitThread(); };
+                guard.Start();
+                Application.Run(context);
+            }
+            Assert.That(hung, Is.False, "Application.Run did not end");
+        }
+
         [Test]
         public void OpeningAJobReadsItsFilesAndClosesOnTheRefusedLicence()
         {
             string job = WriteJob("<NoClose>0</NoClose>");
-            LanroTec_SendReceive form = new LanroTec_SendReceive(job);
-            form.Show();
-            Pump(() => form.IsDisposed);
-            Assert.That(MessageBoxTexts, Is.EqualTo(new[] { "[00011] Config-bestand kan niet gevonden worden!", "[00009] Licentie is ongeldig of nog niet geactiveerd!" }));
+            RunAsProgramMainDoes(new LanroTec_SendReceive(job));
+            Assert.That(MessageBoxTexts, Is.EqualTo(new[] { "[00011] Config-bestand kan niet gevonden worden!" }));
 
             MessageBoxTexts.Clear();
             WriteConfig("1");
-            form = new LanroTec_SendReceive(job + ".ontbreekt");
-            form.Show();
-            Pump(() => form.IsDisposed);
-            Assert.That(MessageBoxTexts, Is.EqualTo(new[] { "[00011] CBTLANROTEC-bestand kan niet gevonden worden!", "[00009] Licentie is ongeldig of nog niet geactiveerd!" }));
+            RunAsProgramMainDoes(new LanroTec_SendReceive(job + ".ontbreekt"));
+            Assert.That(MessageBoxTexts, Is.EqualTo(new[] { "[00011] CBTLANROTEC-bestand kan niet gevonden worden!" }));
+
+            MessageBoxTexts.Clear();
+            RunAsProgramMainDoes(new LanroTec_SendReceive(job));
+            Assert.That(MessageBoxTexts, Is.EqualTo(new[] { "[00009] Licentie is ongeldig of nog niet geactiveerd!" }));
         }
 
         [Test]

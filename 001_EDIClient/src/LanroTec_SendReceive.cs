@@ -76,6 +76,7 @@ namespace EDIClient
                     {
                         Close();
                     }
+                    return;
                 }
 
                 if (File.Exists(JobPath) == true)
@@ -88,6 +89,7 @@ namespace EDIClient
                     {
                         Close();
                     }
+                    return;
                 }
 
                 //## Controleer licentie  ## 
