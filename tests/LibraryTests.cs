@@ -28,6 +28,7 @@ namespace LanroTecTests
                 + "<Send><To>1234567</To><Subject>Melding</Subject><File>C:\\EDI\\a.edi</File><EdiVersion>981</EdiVersion>"
                 + "<MessageCode>IRMLD</MessageCode><ApplicationCode>1100</ApplicationCode></Send><Send><File>b.edi</File></Send></CBTLANROTEC>");
             XMLCBTLANROTEC job = new XMLFunctions().ReadXMLJob(path);
+            File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
 
             Assert.That(job.AutoDelete && job.NoClose && !job.NoMessageReport && job.EDIPath == "C:\\EDI");
             Assert.That(new object[] { job.Receive.Count, job.Receive[0].FromDate, job.Receive[0].ToDate, job.Receive[0].EndPoint },
@@ -48,12 +49,13 @@ namespace LanroTecTests
             config.SetCombatUsername("klant");
             config.SetCombatPassword("p@ss#");
             config.SetNoClose(true);
-            config.AddEndpoint("Noord", "https://edi.example/", "noord", "geheim", TypeEdiVersion.Item011, "1234567", TypeIdentType.ubnnummer);
+            config.SetDefaultMessageRoot("C:\\EDI & Co");
+            config.AddEndpoint("Noord", "https://edi.example/?a=1&b=2", "noord", "geheim", TypeEdiVersion.Item011, "1234567", TypeIdentType.ubnnummer);
             func.WriteXMLConfig(config, folder + "\\Config.xml");
             Assert.That(File.ReadAllText(folder + "\\Config.xml"), Is.StringContaining("<CombatPassword>" + func.Encode("p@ss#") + "</CombatPassword>"));
             XMLCBTCONFIG read = func.ReadXMLConfig(folder + "\\Config.xml");
-            Assert.That(new object[] { read.CombatUsername, read.CombatPassword, read.NoClose, read.ConnectionType, read.Endpoint[0].Password, read.Endpoint[0].EdiVersion, read.Endpoint[0].IdentType },
-                Is.EqualTo(new object[] { "klant", "p@ss#", true, false, "geheim", TypeEdiVersion.Item011, TypeIdentType.ubnnummer }));
+            Assert.That(new object[] { read.CombatUsername, read.CombatPassword, read.DefaultMessageRoot, read.NoClose, read.ConnectionType, read.Endpoint[0].URL, read.Endpoint[0].Password, read.Endpoint[0].EdiVersion, read.Endpoint[0].IdentType },
+                Is.EqualTo(new object[] { "klant", "p@ss#", "C:\\EDI & Co", true, false, "https://edi.example/?a=1&b=2", "geheim", TypeEdiVersion.Item011, TypeIdentType.ubnnummer }));
             Assert.That(func.Decode("geen base64!"), Is.EqualTo(""));
 
             XMLCBTENDPOINT uris = new XMLCBTENDPOINT();
@@ -103,6 +105,9 @@ namespace LanroTecTests
             new FilePersistor(folder + "\\in").PersistMessage(new EDIMessage("a.edi", "UNH\nUNT", TypeEdiVersion.Item999, created));
             Assert.That(File.ReadAllText(folder + "/in/a.edi"), Is.EqualTo("UNH\nUNT\n"));
             Assert.That(File.GetLastWriteTime(folder + "/in/a.edi"), Is.EqualTo(created));
+            // A network share path, \\tmp\lanrotec-...\share, which Mono maps to //tmp/lanrotec-.../share
+            new FilePersistor("\\\\" + folder.TrimStart('/').Replace('/', '\\') + "\\share").PersistMessage(new EDIMessage("a.edi", "UNH", TypeEdiVersion.Item999, created));
+            Assert.That(File.Exists(folder + "/share/a.edi"), Is.True);
             Assert.Throws<ArgumentException>(() => new FilePersistor(folder).PersistMessage(new EDIMessage("../b.edi", "UNH", TypeEdiVersion.Item999, created)));
             Assert.That(File.Exists(Path.GetTempPath() + "/b.edi"), Is.False);
         }
@@ -111,13 +116,10 @@ namespace LanroTecTests
         public void TheSmtpPersistorMailsTheMessageFileAndRefusesAnIdOutsideTheFolder()
         {
             string id = Guid.NewGuid().ToString("N") + ".edi";
-            string temp = Path.GetFullPath("c:/temp/");
-            Directory.CreateDirectory(temp);
-            File.WriteAllText(temp + id, "UNH+1+IRMLD");
             SMTPPersistor persistor = new SMTPPersistor("127.0.0.1", int.Parse(Environment.GetEnvironmentVariable("LANROTEC_SMTP_PORT")));
             persistor.SenderAddres = "edi@lanrotec.example";
             persistor.RecipientAddress = "inbox@lanrotec.example";
-            persistor.PersistMessage(new EDIMessage(id, "", TypeEdiVersion.Item999, DateTime.Now));
+            persistor.PersistMessage(new EDIMessage(id, "UNH+1+IRMLD", TypeEdiVersion.Item999, DateTime.Now));
 
             string mail = "";
             foreach (string file in Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("LANROTEC_MAIL"), "new")))
@@ -144,6 +146,9 @@ namespace LanroTecTests
             ftp.FtpFileUpload("edi", Path.Combine(folder, name));
             Assert.That(ftp.FtpFileExist("edi", name), Is.True);
             Assert.That(ftp.FtpFileRead("edi", name), Is.EqualTo("UNH+1UNT+2"));
+            Assert.That(ftp.FtpFileRead("edi", Path.Combine(folder, name)), Is.EqualTo("UNH+1UNT+2"));
+            Assert.Throws<FileNotFoundException>(() => ftp.FtpFileUpload("edi", Path.Combine(folder, "ontbreekt.edi")));
+            Assert.Throws<DirectoryNotFoundException>(() => ftp.FtpFileDownload("edi", Path.Combine(folder, "ontbreekt", name)));
             Directory.CreateDirectory(Path.Combine(folder, "terug"));
             ftp.FtpFileDownload("edi", Path.Combine(folder, "terug", name));
             Assert.That(File.ReadAllBytes(Path.Combine(folder, "terug", name)), Is.EqualTo(File.ReadAllBytes(Path.Combine(folder, name))));

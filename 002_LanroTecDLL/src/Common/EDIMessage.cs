@@ -67,6 +67,7 @@ namespace LanroTecDLL.Common {
             MessageId = msg.MessageId;
             EdiVersion = msg.EdiVersion;
             CreationDate = msg.CreationDate;
+            MessageCode = msg.MessageCode;
         }
 
         /// <summary>

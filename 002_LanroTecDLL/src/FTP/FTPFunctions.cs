@@ -49,6 +49,7 @@ namespace LanroTecDLL.FTP {
                 reqFTP.Method = WebRequestMethods.Ftp.GetFileSize;
                 FtpWebResponse resp = reqFTP.GetResponse() as FtpWebResponse;
 				long size = resp.ContentLength;
+                resp.Close();
                 if (size > -1) {
                     return true;
                 } else {
@@ -74,6 +75,7 @@ namespace LanroTecDLL.FTP {
                 reqFTP.KeepAlive = true;
                 reqFTP.Method = WebRequestMethods.Ftp.DeleteFile;
                 FtpWebResponse resp = reqFTP.GetResponse() as FtpWebResponse;
+                resp.Close();
                 return true;
             } catch (System.Exception) {
                 return false;
@@ -120,6 +122,7 @@ namespace LanroTecDLL.FTP {
                 fs.Close();
             } catch (System.Exception ex) {
                 System.Console.WriteLine(ex.Message);
+                throw;
             }
         }
         /// <summary>
@@ -169,6 +172,7 @@ namespace LanroTecDLL.FTP {
                 }
             } catch (System.Exception ex) {
                 System.Console.WriteLine(ex.Message);
+                throw;
             }
         }
         /// <summary>
@@ -182,7 +186,7 @@ namespace LanroTecDLL.FTP {
             try {
                 //check that the file exists
                 FTPFunctions ftpf = new FTPFunctions(ftpServerIP, ftpUserID, ftpPassword);
-                if (ftpf.FtpFileExist(uriPath, filePath)) {
+                if (ftpf.FtpFileExist(uriPath, new FileInfo(filePath).Name)) {
                     //create source file
                     FileInfo fileInf = new FileInfo(filePath);
 
@@ -221,7 +225,7 @@ namespace LanroTecDLL.FTP {
                 return MessageContentran;
             } catch (System.Exception ex) {
                 System.Console.WriteLine(ex.Message);
-                return MessageContentran;
+                throw;
             }
         }
     }

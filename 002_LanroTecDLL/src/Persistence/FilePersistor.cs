@@ -28,6 +28,7 @@ namespace LanroTecDLL.Persistence {
             if (Path.Substring(0, 2) == "\\\\") {
                 //it is a network drive
                 paths = Path.Substring(2, Path.Length - 2).Split('\\');
+                paths[0] = "\\\\" + paths[0];
             } else {
                 paths = Path.Split('\\');
             }
@@ -47,7 +48,7 @@ namespace LanroTecDLL.Persistence {
             //write file if needed
             if (!File.Exists(filePath)) {
                 using (StreamWriter sw = File.CreateText(filePath)) {
-                    foreach (var line in Regex.Split(message.MessageContent, "\n")) {
+                    foreach (var line in Regex.Split(message.MessageContent, "\r?\n")) {
                         sw.WriteLine(line);
                     }
                 }

@@ -61,17 +61,18 @@ namespace LanroTecDLL.Persistence {
         /// </summary>
         /// <param name="message">The message to send via smtp to preconfigured SMTP service</param>
         public override void PersistMessage(EDIMessage message) {
-            SmtpClient client = new SmtpClient(Server, Port);
-            client.Credentials = Credentials;
-            var mail = new MailMessage(SenderAddres, RecipientAddress, "EDI message " + message.MessageId, "");
-            string baseDir = System.IO.Path.GetFullPath(@"c:\temp\".Replace('\\', System.IO.Path.DirectorySeparatorChar));
-            string file = System.IO.Path.GetFullPath(System.IO.Path.Combine(baseDir, message.MessageId ?? string.Empty));
-            if (file.Length <= baseDir.Length || !file.StartsWith(baseDir, System.StringComparison.OrdinalIgnoreCase)) {
-                throw new System.ArgumentException("Invalid message id: " + message.MessageId);
+            using (SmtpClient client = new SmtpClient(Server, Port))
+            using (var mail = new MailMessage(SenderAddres, RecipientAddress, "EDI message " + message.MessageId, "")) {
+                client.Credentials = Credentials;
+                string baseDir = System.IO.Path.GetFullPath(@"c:\temp\".Replace('\\', System.IO.Path.DirectorySeparatorChar));
+                string file = System.IO.Path.GetFullPath(System.IO.Path.Combine(baseDir, message.MessageId ?? string.Empty));
+                if (file.Length <= baseDir.Length || !file.StartsWith(baseDir, System.StringComparison.OrdinalIgnoreCase)) {
+                    throw new System.ArgumentException("Invalid message id: " + message.MessageId);
+                }
+                var attach = Attachment.CreateAttachmentFromString(message.MessageContent, message.MessageId, System.Text.Encoding.UTF8, "application/edidinges");
+                mail.Attachments.Add(attach);
+                client.Send(mail);
             }
-            var attach = new Attachment(file, "application/edidinges");
-            mail.Attachments.Add(attach);
-            client.Send(mail);
         }
 
     }

@@ -174,6 +174,9 @@ namespace LanroTecDLL.XML
                 Console.WriteLine("[XMLFunctions][ReadXMLJob] Error : Ongeldig teken in XML Bestand. " + e);
             }            
 
+            //Dispose of the reader
+            reader.Close();
+
             return cbtlanrotec;
         }
 
@@ -297,7 +300,7 @@ namespace LanroTecDLL.XML
             output += "  <CombatUsername>" + Encode(cbtconfig.CombatUsername) + "</CombatUsername>\n";
             output += "  <CombatPassword>" + Encode(cbtconfig.CombatPassword) + "</CombatPassword>\n";
             output += "  <CombatHascode>" + Encode(cbtconfig.CombatHascode) + "</CombatHascode>\n";
-            output += "  <DefaultMessageRoot>" + cbtconfig.DefaultMessageRoot + "</DefaultMessageRoot>\n";
+            output += "  <DefaultMessageRoot>" + cleanXMLString(cbtconfig.DefaultMessageRoot ?? "") + "</DefaultMessageRoot>\n";
 
             if (cbtconfig.NoClose)
             {
@@ -560,7 +563,7 @@ namespace LanroTecDLL.XML
 
         public string cleanXMLString(string input)
         {
-            return input.Replace('<',' ');
+            return input.Replace("&", "&amp;").Replace('<',' ');
         }
 
         //Encode
