@@ -15,7 +15,7 @@ namespace LanroTecTests
         /// Behind the licence check (the stand-in refuses it): does what StartProgram does for a licensed
         /// module, reading Config.xml, the job and Log.xml and running the window's worker to its end.
         /// </summary>
-        private LanroTec_SendReceive RunJob(string job, bool client, bool server)
+        private LanroTec_SendReceive RunJob(string job, bool client, bool server, bool fails = false)
         {
             XMLFunctions reader = new XMLFunctions();
             if (!File.Exists(StartupFile("Log.xml")))
@@ -33,7 +33,7 @@ namespace LanroTecTests
             worker.RunWorkerCompleted += delegate(object sender, RunWorkerCompletedEventArgs e) { end = e; };
             worker.RunWorkerAsync();
             Pump(() => end != null);
-            Assert.That(end.Error, Is.Null);
+            Assert.That(end.Error != null, Is.EqualTo(fails));
             return form;
         }
 
@@ -113,6 +113,11 @@ namespace LanroTecTests
             Assert.That(File.ReadAllText(inbox + "\\" + name), Is.EqualTo("UNH+1+IRMLD\nUNT+2+1\n"));
             Assert.That(Log(), Is.StringContaining("Status bericht " + file + ": OK").And.StringContaining("1 bestand(en) staan klaar bij endpoint Stand-in")
                 .And.StringContaining("Begin ophalen bestand " + name).And.StringContaining("Status bericht " + name + ": OK"));
+
+            // An inbox below a file can't be made: the window reports the failure and logs it.
+            RunJob(WriteJob("<EDIPath>" + inbox + "\\" + name + "\\in</EDIPath><Receive></Receive>"), true, false, true);
+            Assert.That(MessageBoxTexts.Count == 1 && MessageBoxTexts[0].StartsWith("[00021] Berichten verzenden/ontvangen is afgebroken!"));
+            Assert.That(Log(), Is.StringContaining("[00021] Error : "));
         }
 
         [Test]

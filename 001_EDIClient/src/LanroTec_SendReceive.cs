@@ -520,6 +520,15 @@ namespace EDIClient
 
         private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                CBTLOG.AddLog(DateTime.Now.ToShortDateString(), DateTime.Now.ToLongTimeString(), IPadress, "[00021] Error : " + e.Error.Message);
+                if (this.CBTLANROTEC.NoMessageReport == false)
+                {
+                    MessageBox.Show("[00021] Berichten verzenden/ontvangen is afgebroken! (Error : " + e.Error.Message + ")", "EDIClient", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+
             XMLFunctions Reader = new XMLFunctions();
             Reader.WriteXMLLog(CBTLOG, Application.StartupPath + @"\Log.xml");
 

@@ -89,6 +89,8 @@ namespace EDIClient
                 install_NetFramework.EnableRaisingEvents = true;
                 install_NetFramework.Start();
             }
+
+            GC.KeepAlive(mutex);
         }
     }
 }
