@@ -106,16 +106,16 @@ namespace LanroTecDLL.FTP {
                 //schrijf het bestand
                 int bufferLength = 2048; //2kb 
                 byte[] buff = new byte[bufferLength];
-                int contentLengt;
+                int bytesRead;
 
                 FileStream fs = fileInf.OpenRead();
                 Stream strm = reqFTP.GetRequestStream();
 
-                contentLengt = fs.Read(buff, 0, bufferLength);
+                bytesRead = fs.Read(buff, 0, bufferLength);
 
-                while (contentLengt != 0) {
-                    strm.Write(buff, 0, contentLengt);
-                    contentLengt = fs.Read(buff, 0, bufferLength);
+                while (bytesRead != 0) {
+                    strm.Write(buff, 0, bytesRead);
+                    bytesRead = fs.Read(buff, 0, bufferLength);
                 }
 
                 strm.Close();
@@ -133,8 +133,7 @@ namespace LanroTecDLL.FTP {
         public void FtpFileDownload(string uriPath, string filePath) {
             try {
                 //check that the file exists
-                FTPFunctions ftpf = new FTPFunctions(ftpServerIP, ftpUserID, ftpPassword);
-                if (ftpf.FtpFileExist(uriPath, new FileInfo(filePath).Name)) {
+                if (FtpFileExist(uriPath, new FileInfo(filePath).Name)) {
                     //create source file
                     FileInfo fileInf = new FileInfo(filePath);
 
@@ -149,9 +148,8 @@ namespace LanroTecDLL.FTP {
 
                     //zet om naar een binary file
                     FileStream fs = new FileStream(filePath, FileMode.Create);
-                    FtpWebResponse resp = reqFTP.GetResponse() as FtpWebResponse; ;
+                    FtpWebResponse resp = reqFTP.GetResponse() as FtpWebResponse;
                     Stream strm = resp.GetResponseStream();
-                    long ContentLengt = resp.ContentLength;
 
                     //schrijf het bestand
                     int bufferLength = 4096; //4kb
@@ -182,11 +180,10 @@ namespace LanroTecDLL.FTP {
         /// <param name="filePath">het uiteindelijke bestand</param>
         /// <returns>de inhoud van het bestand als string, over het algemeen de EDI berichten</returns>
         public string FtpFileRead(string uriPath, string filePath) {
-            string MessageContentran = "";
+            string messageContent = "";
             try {
                 //check that the file exists
-                FTPFunctions ftpf = new FTPFunctions(ftpServerIP, ftpUserID, ftpPassword);
-                if (ftpf.FtpFileExist(uriPath, new FileInfo(filePath).Name)) {
+                if (FtpFileExist(uriPath, new FileInfo(filePath).Name)) {
                     //create source file
                     FileInfo fileInf = new FileInfo(filePath);
 
@@ -199,9 +196,8 @@ namespace LanroTecDLL.FTP {
                     reqFTP.KeepAlive = true;
                     reqFTP.Method = WebRequestMethods.Ftp.DownloadFile;
 
-                    FtpWebResponse resp = reqFTP.GetResponse() as FtpWebResponse; ;
+                    FtpWebResponse resp = reqFTP.GetResponse() as FtpWebResponse;
                     Stream strm = resp.GetResponseStream();
-                    long ContentLengt = resp.ContentLength;
 
                     //schrijf het bestand
                     int bufferLength = 4096; //4kb
@@ -213,7 +209,7 @@ namespace LanroTecDLL.FTP {
                     while (bytesRead > 0) {
                         for (int i = 0; i < bytesRead; i++) {
                             if (buff[i] != 0 && buff[i] != 10 && buff[i] != 13) {
-                                MessageContentran += System.Convert.ToChar(buff[i]).ToString();
+                                messageContent += System.Convert.ToChar(buff[i]).ToString();
                             }
                         }
                         bytesRead = strm.Read(buff, 0, bufferLength);
@@ -222,7 +218,7 @@ namespace LanroTecDLL.FTP {
                     strm.Close();
                     resp.Close();
                 }
-                return MessageContentran;
+                return messageContent;
             } catch (System.Exception ex) {
                 System.Console.WriteLine(ex.Message);
                 throw;
