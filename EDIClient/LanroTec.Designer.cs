@@ -168,7 +168,7 @@ namespace EDIClient
             this.cbEndpointEdiVersion.Name = "cbEndpointEdiVersion";
             this.cbEndpointEdiVersion.Size = new System.Drawing.Size(200, 21);
             this.cbEndpointEdiVersion.TabIndex = 1;
-            this.cbEndpointEdiVersion.TextChanged += new System.EventHandler(this.cbEndpointURL_SelectedIndexChanged);
+            this.cbEndpointEdiVersion.TextChanged += new System.EventHandler(this.cbEndpointEdiVersion_TextChanged);
             // 
             // cbEndpointURL
             // 
@@ -177,7 +177,7 @@ namespace EDIClient
             this.cbEndpointURL.Name = "cbEndpointURL";
             this.cbEndpointURL.Size = new System.Drawing.Size(200, 21);
             this.cbEndpointURL.TabIndex = 16;
-            this.cbEndpointURL.SelectedIndexChanged += new System.EventHandler(this.cbEndpointURL_SelectedIndexChanged);
+            this.cbEndpointURL.SelectedIndexChanged += new System.EventHandler(this.cbEndpointEdiVersion_TextChanged);
             this.cbEndpointURL.TextChanged += new System.EventHandler(this.cbEndpointURL_TextChanged);
             // 
             // tbSelected

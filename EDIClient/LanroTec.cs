@@ -30,10 +30,7 @@ namespace EDIClient
             tbUsername.KeyUp += new KeyEventHandler(Form_KeyUp);
             this.KeyUp += new KeyEventHandler(Form_KeyUp);
 
-#pragma warning disable
-            GetDotNetVersion temp = new GetDotNetVersion();
             this.FrameworkVersion = GetDotNetVersion.Main();
-#pragma warning restore
         }
 
         /*
@@ -49,19 +46,16 @@ namespace EDIClient
             Console.WriteLine(Application.StartupPath);
             if (File.Exists(Application.StartupPath + "\\Log.xml") == false)
             {
-                XMLFunctions testfunc = new XMLFunctions();
-                testfunc.WriteEmptyXMLLog(Application.StartupPath + "\\Log.xml");
+                func.WriteEmptyXMLLog(Application.StartupPath + "\\Log.xml");
             }
             if (File.Exists(Application.StartupPath + "\\Config.xml") == false)
             {
-                XMLFunctions testfunc = new XMLFunctions();
-                testfunc.WriteEmptyXMLConfig(Application.StartupPath + "\\Config.xml");
+                func.WriteEmptyXMLConfig(Application.StartupPath + "\\Config.xml");
             }
             CBTCONFIG = func.ReadXMLConfig(Application.StartupPath + "\\Config.xml");
             if (File.Exists(Application.StartupPath + "\\Endpoint.xml") == false)
             {
-                XMLFunctions testfunc = new XMLFunctions();
-                testfunc.WriteEmptyXMLEndpoint(Application.StartupPath + "\\Endpoint.xml");
+                func.WriteEmptyXMLEndpoint(Application.StartupPath + "\\Endpoint.xml");
             }
             CBTENDPOINT = func.ReadXMLEndpoint(Application.StartupPath + "\\Endpoint.xml");
 
@@ -444,7 +438,7 @@ namespace EDIClient
                 }
             }
         }
-        private void cbEndpointURL_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbEndpointEdiVersion_TextChanged(object sender, EventArgs e)
         {
             if (this.SaveData == true)
             {

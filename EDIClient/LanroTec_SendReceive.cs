@@ -529,7 +529,6 @@ namespace EDIClient
                 }
             }
 
-            XMLFunctions Reader = new XMLFunctions();
             Reader.WriteXMLLog(CBTLOG, Application.StartupPath + @"\Log.xml");
 
             if (this.CBTLANROTEC.NoClose == true || this.CBTCONFIG.NoClose == true)

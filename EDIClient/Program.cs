@@ -61,8 +61,6 @@ namespace EDIClient
             // Controleer het .NET Framework
             //
 
-            GetDotNetVersion DotNetVersion = new GetDotNetVersion();
-
             if (GetDotNetVersion.Main() == "4.8")
             {
                 if (args.Length == 0)
